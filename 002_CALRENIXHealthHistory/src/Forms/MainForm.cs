@@ -6,7 +6,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Reflection;
-using CALRENIX.HealthHistory.Interfaces;
 
 namespace CALRENIX.HealthHistory.Forms
 {
@@ -989,7 +988,7 @@ namespace CALRENIX.HealthHistory.Forms
 
 			int memberTypeID = 0;
 
-			System.Data.DataRow[] memberRows = this.UserData.Tables["T_FamilyMember"].Select("FamilyMemberID = " + memberID.ToString());
+			System.Data.DataRow[] memberRows = UserData.Tables["T_FamilyMember"].Select("FamilyMemberID = " + memberID.ToString());
 			// memberRows[0] assumes the member ID is present in T_FamilyMember, and throws if it
 			// is not.
 			System.Data.DataRow foundMemeberRow = memberRows[0];
@@ -1290,7 +1289,7 @@ namespace CALRENIX.HealthHistory.Forms
 			}
 
 			string firstName = "";
-			System.Data.DataRow[] rows = this.UserData.Tables["T_Participant"].Select("ParticipantID = " + participantID.ToString());
+			System.Data.DataRow[] rows = UserData.Tables["T_Participant"].Select("ParticipantID = " + participantID.ToString());
 			// rows[0] assumes the participant row exists, and throws if it does not.
 			System.Data.DataRow foundRow = rows[0];
 			firstName = foundRow["ParticipantFirstName"].ToString();
@@ -1319,11 +1318,11 @@ namespace CALRENIX.HealthHistory.Forms
 			string memberType = "";
 			string memberComplete = "";
 			string navText = "";
-			System.Data.DataRow[] memberRows = this.UserData.Tables["T_FamilyMember"].Select("FamilyMemberID = " + memberID.ToString());
+			System.Data.DataRow[] memberRows = UserData.Tables["T_FamilyMember"].Select("FamilyMemberID = " + memberID.ToString());
 			System.Data.DataRow foundMemeberRow = memberRows[0];
 			memberTypeID = (int)foundMemeberRow["FamilyMemberTypeID"];
 			memberComplete = foundMemeberRow["FamilyMemberCompleteInd"].ToString();
-			System.Data.DataRow[] memberTypeRows = this.RefData.Tables["T_RefFamilyMemberType"].Select("FamilyMemberTypeID = " + memberTypeID.ToString());
+			System.Data.DataRow[] memberTypeRows = RefData.Tables["T_RefFamilyMemberType"].Select("FamilyMemberTypeID = " + memberTypeID.ToString());
 			System.Data.DataRow foundMemberTypeRow = memberTypeRows[0];
 			memberName = Convert.ToString(foundMemeberRow["FamilyMemberName"]);
 			memberType = foundMemberTypeRow["FamilyMemberTypeDescriptionText"].ToString();
@@ -1431,7 +1430,7 @@ namespace CALRENIX.HealthHistory.Forms
 		/// </summary>
 		private void CheckFamilyTreeCreated()
 		{
-			System.Data.DataRow[] rows = this.UserData.Tables["T_FamilyMember"].Select();
+			System.Data.DataRow[] rows = UserData.Tables["T_FamilyMember"].Select();
 			// The tree counts as created only when there is more than one member row. A single row
 			// is treated as no tree yet.
 			this.FamilyTreeCreated = (rows.Length > 1 ? true : false);
