@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,6 +30,16 @@ namespace CALRENIX.HealthHistory.Tests
 			{
 				File.Delete(file);
 			}
+			Restart();
+		}
+
+		/// <summary>Closes the main window and starts the program again on the same files.</summary>
+		public void Restart()
+		{
+			if (Main != null)
+			{
+				Main.Close();
+			}
 			UserData.Clear();
 			UserListData.Clear();
 			RefData.Clear();
@@ -56,16 +67,21 @@ namespace CALRENIX.HealthHistory.Tests
 			return Find<T>(Main, name);
 		}
 
-		public void Click(string name)
+		public void Press(string name)
 		{
 			Find<Button>(name).PerformClick();
 			Application.DoEvents();
 		}
 
-		public void Menu(string name)
+		public void Choose(string name)
 		{
 			((MenuItem)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main)).PerformClick();
 			Application.DoEvents();
+		}
+
+		public void Continue()
+		{
+			Press("btnContinue");
 		}
 
 		/// <summary>Clicks the left navigation link whose tag is given.</summary>
@@ -122,6 +138,33 @@ namespace CALRENIX.HealthHistory.Tests
 			timer.Dispose();
 			Assert.NotNull(texts);
 			return texts;
+		}
+
+		/// <summary>
+		/// Runs the action, which prints to the PDF printer, and returns the text of the PDF
+		/// file that it writes into $HOME/PDF.
+		/// </summary>
+		public static string Printed(Action action)
+		{
+			string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+			DateTime start = DateTime.Now.AddSeconds(-1);
+			action();
+			for (int wait = 0; wait < 300; wait++)
+			{
+				foreach (string file in Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0])
+				{
+					if (File.GetLastWriteTime(file) >= start)
+					{
+						System.Threading.Thread.Sleep(500);
+						Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+						string text = pdftotext.StandardOutput.ReadToEnd();
+						pdftotext.WaitForExit();
+						return text;
+					}
+				}
+				System.Threading.Thread.Sleep(100);
+			}
+			throw new TimeoutException("nothing printed");
 		}
 
 		/// <summary>Closes a message box or dialog with the result given.</summary>

@@ -25,7 +25,7 @@ namespace CALRENIX.HealthHistory.Tests
 		{
 			using (Session s = new Session())
 			{
-				string texts = Session.Answer(() => s.Menu("menuItemAbout"), dialog => Session.Find<Button>(dialog, "btnOK").PerformClick());
+				string texts = Session.Answer(() => s.Choose("menuItemAbout"), dialog => Session.Find<Button>(dialog, "btnOK").PerformClick());
 				Assert.Contains("Mi retrato de salud familiar", texts);
 				Assert.Contains("Versión " + Application.ProductVersion, texts);
 			}

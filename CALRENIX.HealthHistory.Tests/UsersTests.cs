@@ -12,7 +12,7 @@ namespace CALRENIX.HealthHistory.Tests
 		{
 			s.Find<TextBox>("txtFirstName").Text = firstName;
 			s.Find<RadioButton>("rbtnMale").Checked = true;
-			s.Click("btnContinue");
+			s.Press("btnContinue");
 		}
 
 		[Fact]
@@ -20,8 +20,8 @@ namespace CALRENIX.HealthHistory.Tests
 		{
 			using (Session s = new Session())
 			{
-				Assert.Contains("There are no users to select", Session.Answer(() => s.Menu("menuItemSelect"), Session.With(DialogResult.OK)));
-				Assert.Contains("There are no users to delete", Session.Answer(() => s.Menu("menuItemDelete"), Session.With(DialogResult.OK)));
+				Assert.Contains("There are no users to select", Session.Answer(() => s.Choose("menuItemSelect"), Session.With(DialogResult.OK)));
+				Assert.Contains("There are no users to delete", Session.Answer(() => s.Choose("menuItemDelete"), Session.With(DialogResult.OK)));
 				Assert.IsType<WelcomeForm>(s.Page);
 			}
 		}
@@ -31,12 +31,12 @@ namespace CALRENIX.HealthHistory.Tests
 		{
 			using (Session s = new Session())
 			{
-				s.Click("btnNewUser");
-				SaveProfile(s, "Ana");
-				s.Menu("menuItemNew");
-				SaveProfile(s, "Luis");
+				s.Press("btnNewUser");
+				Walk.Profile(s, "Ana");
+				s.Choose("menuItemNew");
+				Walk.Profile(s, "Luis");
 				string names = "";
-				Session.Answer(() => s.Menu("menuItemSelect"), dialog =>
+				Session.Answer(() => s.Choose("menuItemSelect"), dialog =>
 				{
 					ListBox list = Session.Find<ListBox>(dialog, "lstUsers");
 					foreach (object item in list.Items) names += list.GetItemText(item) + ";";
@@ -55,10 +55,10 @@ namespace CALRENIX.HealthHistory.Tests
 		{
 			using (Session s = new Session())
 			{
-				s.Click("btnNewUser");
-				SaveProfile(s, "Ana");
-				Session.Answer(() => s.Menu("menuItemDelete"), Session.With(DialogResult.Cancel));
-				Session.Answer(() => s.Menu("menuItemDelete"), dialog =>
+				s.Press("btnNewUser");
+				Walk.Profile(s, "Ana");
+				Session.Answer(() => s.Choose("menuItemDelete"), Session.With(DialogResult.Cancel));
+				Session.Answer(() => s.Choose("menuItemDelete"), dialog =>
 				{
 					Session.Answer(() => Session.Find<Button>(dialog, "btnOK").PerformClick(), Session.With(DialogResult.No));
 					Session.Find<Button>(dialog, "btnCancel").PerformClick();
@@ -66,7 +66,7 @@ namespace CALRENIX.HealthHistory.Tests
 				Assert.True(File.Exists(Session.FileOf(1)));
 				Assert.Equal(1, Session.UserList.Tables["T_ParticipantList"].Rows.Count);
 
-				Session.Answer(() => s.Menu("menuItemDelete"), dialog =>
+				Session.Answer(() => s.Choose("menuItemDelete"), dialog =>
 					Assert.Contains("¿Desea eliminar", Session.Answer(() => Session.Find<Button>(dialog, "btnOK").PerformClick(), Session.With(DialogResult.Yes))));
 				Assert.False(File.Exists(Session.FileOf(1)));
 				Assert.Equal(0, Session.UserList.Tables["T_ParticipantList"].Rows.Count);

@@ -64,7 +64,7 @@ namespace CALRENIX.HealthHistory.Forms
 			// 
 			this.lblText.Location = new System.Drawing.Point(10, 45);
 			this.lblText.Name = "lblText";
-			this.lblText.Size = new System.Drawing.Size(500, 120);
+			this.lblText.Size = new System.Drawing.Size(500, 300);
 			this.lblText.TabIndex = 1;
 			this.lblText.Text = "lblText";
 			// 
