@@ -66,6 +66,7 @@ namespace CALRENIX.HealthHistory.BusinessService
 			ResStrings = new ResourceManager("CALRENIX.HealthHistory.BusinessService.Strings", Assembly.GetExecutingAssembly());
 
 			reportData = ds;
+			reportData.Tables.Add(CreateHealthHistoryMatrixTable());
 		}
 
 		/// <summary>
@@ -682,7 +683,7 @@ namespace CALRENIX.HealthHistory.BusinessService
 		/// <returns>DataTable</returns>
 		private DataTable CreateHealthHistoryMatrixTable()
 		{
-			DataTable healthHistoryMatrix = new DataTable();
+			DataTable healthHistoryMatrix = new DataTable("T_HealthHistoryMatrix");
 	
 			healthHistoryMatrix.Columns.Add("MemberNameAndRelation", typeof(System.String));
 			healthHistoryMatrix.Columns.Add("ChdOnset", typeof(System.String));

@@ -105,9 +105,9 @@ namespace CALRENIX.HealthHistory.Forms
 		private void document_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			// Hundredths of an inch, the printer's own unit, set through points: Mono's printer
-			// graphics misplace text in the Display unit.
+			// graphics misplace text in the Display unit, and keep their transform from page to page.
 			e.Graphics.PageUnit = GraphicsUnit.Point;
-			e.Graphics.ScaleTransform(0.72f, 0.72f);
+			e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
 			RectangleF area = e.MarginBounds;
 			e.Graphics.DrawString(lblTitle.Text, FONT_FORMTITLE, Brushes.Black, area);
 			area.Y += 2 * FONT_FORMTITLE.GetHeight(e.Graphics);
