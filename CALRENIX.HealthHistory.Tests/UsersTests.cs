@@ -7,14 +7,6 @@ namespace CALRENIX.HealthHistory.Tests
 {
 	public class UsersTests
 	{
-		/// <summary>On the new user's Personal Information page: a first name and a gender, then Save &amp; Continue.</summary>
-		public static void SaveProfile(Session s, string firstName)
-		{
-			s.Find<TextBox>("txtFirstName").Text = firstName;
-			s.Find<RadioButton>("rbtnMale").Checked = true;
-			s.Press("btnContinue");
-		}
-
 		[Fact]
 		public void SelectAndDeleteSayThatThereAreNoUsers()
 		{
