@@ -869,9 +869,10 @@ namespace CALRENIX.HealthHistory.Forms
 
 			foreach(DataRow row in UserData.Tables["T_MedicalHistoryUserEntered"].Select("MedicalHistoryFamilyMemberID = " + MemberID))
 			{
-				TextBox diseaseName = ((int)row["MedicalHistoryDiseaseTypeID"] == 98) ? txtDisease1 : txtDisease2;
-				diseaseName.Text = row["MedicalHistoryDiseaseName"].ToString();
-				((diseaseName == txtDisease1) ? cmbxDisease1 : cmbxDisease2).SelectedIndex = (int)row["MedicalHistoryDiseaseOnsetCategoryCode"];
+				// Type 98 is the first disease typed by hand, 99 the second.
+				bool first = ((int)row["MedicalHistoryDiseaseTypeID"] == 98);
+				(first ? txtDisease1 : txtDisease2).Text = row["MedicalHistoryDiseaseName"].ToString();
+				(first ? cmbxDisease1 : cmbxDisease2).SelectedIndex = (int)row["MedicalHistoryDiseaseOnsetCategoryCode"];
 			}
 		}
 
