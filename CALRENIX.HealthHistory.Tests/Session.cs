@@ -13,16 +13,12 @@ namespace CALRENIX.HealthHistory.Tests
 {
 	/// <summary>
 	/// Starts the program's main window on an empty user folder, as on a first run, and drives it
-	/// the way a user does: links, buttons, menus and the answers to its dialogs.
+	/// the way a user does: links, buttons, menus and the answers to its dialogs. The user folder
+	/// is the test runner's own, named after the runner, not the program's.
 	/// </summary>
 	public class Session : BaseForm
 	{
 		public MainForm Main;
-
-		static Session()
-		{
-			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "calrenix-tests"));
-		}
 
 		public Session()
 		{
