@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using CALRENIX.HealthHistory.Forms;
 using Xunit;
@@ -11,7 +9,6 @@ namespace CALRENIX.HealthHistory.Tests
 {
 	public class PagesTests
 	{
-		const string Title = "Mi retrato de salud familiar";
 
 		[Fact]
 		public void PersonalInformationCreatesTheUserAndRefusesAnEmptyFirstName()
