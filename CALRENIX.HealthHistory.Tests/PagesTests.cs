@@ -9,7 +9,6 @@ namespace CALRENIX.HealthHistory.Tests
 {
 	public class PagesTests
 	{
-
 		[Fact]
 		public void PersonalInformationCreatesTheUserAndRefusesAnEmptyFirstName()
 		{
