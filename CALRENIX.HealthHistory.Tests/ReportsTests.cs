@@ -154,6 +154,28 @@ namespace CALRENIX.HealthHistory.Tests
 			}
 		}
 
+		/// <summary>The dark pixels of the chart of a user born on the date given, who has no relatives.</summary>
+		static int Ink(DateTime birthDate)
+		{
+			DataSet data = Family();
+			data.Tables["T_Participant"].Rows[0]["ParticipantBirthDate"] = birthDate;
+			int ink = 0;
+			using (Bitmap chart = (Bitmap)new ChartGenerator().GenerateChart(data))
+			{
+				for (int x = 0; x < chart.Width; x++)
+					for (int y = 0; y < chart.Height; y++)
+						if (chart.GetPixel(x, y).GetBrightness() < 0.5f) ink++;
+			}
+			return ink;
+		}
+
+		[Fact]
+		public void TheChartLeavesTheAgeOutForAUserSavedWithoutABirthDate()
+		{
+			// The marker date 1111/1/1 gets a blank where a five-year-old gets "5".
+			Assert.True(Ink(new DateTime(1111, 1, 1)) < Ink(DateTime.Today.AddYears(-5)));
+		}
+
 		[Fact]
 		public void TheFamilyTableMarksTheDeceasedAndListsOnsetsAndTheDiseasesTypedByHand()
 		{

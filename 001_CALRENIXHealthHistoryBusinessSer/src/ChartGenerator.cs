@@ -1390,8 +1390,9 @@ namespace CALRENIX.HealthHistory.BusinessService
 
 		/// <summary>
 		/// Whole years are counted as elapsed days divided by 365, so leap days are ignored and the
-		/// result can run one year high just before a birthday. A computed age of exactly 894 is
-		/// returned as -1, and DrawMember then shows a blank age.
+		/// result can run one year high just before a birthday. A birth date in the year 1111, the
+		/// marker of a profile saved without one, is returned as -1, and DrawMember then shows a
+		/// blank age.
 		/// </summary>
 		private int GetUserAge()
 		{			
@@ -1409,7 +1410,7 @@ namespace CALRENIX.HealthHistory.BusinessService
                 timeSpan = currentDate.Subtract(birthDate);
                 age = Convert.ToInt16(timeSpan.Days / year);
                 // if expiration date
-                if (age == 894)
+                if (birthDate.Year == 1111)
                 {
                     // return empty age
                     age = -1;

@@ -1523,9 +1523,7 @@ namespace CALRENIX.HealthHistory.Forms
 				if(this.pnlProfile.Visible == true)
 				{
 					this.pnlProfile.Focus();
-					// The upper bound uses <=, so a position equal to Count is let through to the
-					// indexer.
-					if((currentNodePosition >= 0) && (currentNodePosition <= NavNodesArray.Count))
+					if((currentNodePosition >= 0) && (currentNodePosition < NavNodesArray.Count))
 					{
                         ((LinkLabel) NavNodesArray[currentNodePosition]).Focus();
 					}
