@@ -138,18 +138,21 @@ namespace CALRENIX.HealthHistory.Tests
 
 		/// <summary>
 		/// Runs the action, which prints to the PDF printer, and returns the text of the PDF
-		/// file that it writes into $HOME/PDF.
+		/// file that it writes into $HOME/PDF: the first file there that was not there before
+		/// the action (cups-pdf names each job's file anew), so a late file of an earlier print
+		/// is not taken for it.
 		/// </summary>
 		public static string Printed(Action action)
 		{
 			string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-			DateTime start = DateTime.Now.AddSeconds(-1);
+			Func<string[]> files = () => Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
+			List<string> before = new List<string>(files());
 			action();
 			for (int wait = 0; wait < 300; wait++)
 			{
-				foreach (string file in Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0])
+				foreach (string file in files())
 				{
-					if (File.GetLastWriteTime(file) >= start)
+					if (!before.Contains(file))
 					{
 						System.Threading.Thread.Sleep(500);
 						Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
