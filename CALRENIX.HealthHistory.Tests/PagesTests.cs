@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using CALRENIX.HealthHistory.Forms;
 using Xunit;
@@ -25,6 +27,26 @@ namespace CALRENIX.HealthHistory.Tests
 				Assert.Equal("Male", participant["ParticipantGenderType"]);
 				Assert.Equal(1, Session.UserList.Tables["T_ParticipantList"].Rows.Count);
 				Assert.Contains("<ParticipantFirstName>Ana</ParticipantFirstName>", File.ReadAllText(Session.FileOf(1)));
+			}
+		}
+
+		[Fact]
+		public void PersonalInformationOffersThe29thOfFebruaryOnlyInLeapYears()
+		{
+			using (Session s = new Session())
+			{
+				s.Press("btnNewUser");
+				ComboBox day = s.Find<ComboBox>("cmbxDay");
+				s.Find<ComboBox>("cmbxYear").SelectedItem = 2001;
+				day.SelectedItem = 29;
+				Assert.Contains("Seleccione una fecha de nacimiento válida.", Session.Answer(() => s.Find<ComboBox>("cmbxMonth").SelectedIndex = 1, Session.With(DialogResult.OK)));
+				Assert.Equal(-1, day.SelectedIndex);
+				Assert.Equal(28, day.Items.Count);
+
+				s.Find<ComboBox>("cmbxYear").SelectedItem = 1904;
+				Assert.Equal(29, day.Items.Count);
+				s.Find<ComboBox>("cmbxYear").SelectedItem = 1900;
+				Assert.Equal(28, day.Items.Count);
 			}
 		}
 
@@ -75,6 +97,11 @@ namespace CALRENIX.HealthHistory.Tests
 				Assert.Contains("Escriba un número válido de hermanos.", Session.Answer(() => s.Continue(), Session.With(DialogResult.OK)));
 				Assert.IsType<CreateFamilyForm>(s.Page);
 
+				// A count past the 16-bit range fails the save: the user is told, and nothing of it is kept.
+				s.Find<TextBox>("txtBrothers").Text = "99999";
+				Assert.Contains("No se pudo guardar su árbol familiar.", Session.Answer(() => s.Continue(), Session.With(DialogResult.OK)));
+				Assert.IsType<CreateFamilyForm>(s.Page);
+
 				s.Find<TextBox>("txtBrothers").Text = "2";
 				s.Find<TextBox>("txtDaughters").Text = "1";
 				s.Continue();
@@ -106,25 +133,35 @@ namespace CALRENIX.HealthHistory.Tests
 		[Fact]
 		public void AfterARestartTheReturningUserIsWelcomedBackAndEveryPageShowsWhatWasSaved()
 		{
-			using (Session s = new Session())
+			// Under a day-first culture, as on a Spanish computer.
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+			try
 			{
-				Walk.Family(s);
-				s.Restart();
-				Assert.True(s.Find<Button>("btnReturningUser").Visible);
-				Session.Answer(() => s.Press("btnReturningUser"), dialog => Session.Find<Button>(dialog, "btnOK").PerformClick());
-				Assert.Equal("Bienvenido de nuevo, Ana", Session.Find<Label>(s.Page, "lblTitle").Text);
+				using (Session s = new Session())
+				{
+					Walk.Family(s);
+					s.Restart();
+					Assert.True(s.Find<Button>("btnReturningUser").Visible);
+					Session.Answer(() => s.Press("btnReturningUser"), dialog => Session.Find<Button>(dialog, "btnOK").PerformClick());
+					Assert.Equal("Bienvenido de nuevo, Ana", Session.Find<Label>(s.Page, "lblTitle").Text);
 
-				s.Link("Personal Information");
-				Assert.Equal("Ana", s.Find<TextBox>("txtFirstName").Text);
-				Assert.Equal(1950, s.Find<ComboBox>("cmbxYear").SelectedItem);
-				Assert.Equal(2, s.Find<ComboBox>("cmbxMonth").SelectedIndex);
-				Assert.Equal(7, s.Find<ComboBox>("cmbxDay").SelectedItem);
-				Assert.True(s.Find<RadioButton>("rbtnMale").Checked);
-				s.Link("My Health History");
-				Assert.True(s.Find<RadioButton>("rblstDiabetes").Checked);
-				Assert.Equal(2, s.Find<ComboBox>("cmbxDiabetes").SelectedIndex);
-				Assert.True(s.Find<RadioButton>("rblstStrokeNo").Checked);
-				Assert.Contains("[Hija]", s.NavTexts());
+					s.Link("Personal Information");
+					Assert.Equal("Ana", s.Find<TextBox>("txtFirstName").Text);
+					Assert.Equal(1950, s.Find<ComboBox>("cmbxYear").SelectedItem);
+					Assert.Equal(2, s.Find<ComboBox>("cmbxMonth").SelectedIndex);
+					Assert.Equal(7, s.Find<ComboBox>("cmbxDay").SelectedItem);
+					Assert.True(s.Find<RadioButton>("rbtnMale").Checked);
+					s.Link("My Health History");
+					Assert.True(s.Find<RadioButton>("rblstDiabetes").Checked);
+					Assert.Equal(2, s.Find<ComboBox>("cmbxDiabetes").SelectedIndex);
+					Assert.True(s.Find<RadioButton>("rblstStrokeNo").Checked);
+					Assert.Contains("[Hija]", s.NavTexts());
+				}
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
 			}
 		}
 	}

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using CALRENIX.HealthHistory.BusinessService;
 using CALRENIX.HealthHistory.Forms;
@@ -154,26 +156,66 @@ namespace CALRENIX.HealthHistory.Tests
 			}
 		}
 
-		/// <summary>The dark pixels of the chart of a user born on the date given, who has no relatives.</summary>
-		static int Ink(DateTime birthDate)
+		/// <summary>A user with no relatives born on the date given, or with no birth date for DBNull.</summary>
+		static DataSet BornOn(object birthDate)
 		{
 			DataSet data = Family();
 			data.Tables["T_Participant"].Rows[0]["ParticipantBirthDate"] = birthDate;
+			return data;
+		}
+
+		/// <summary>The dark pixels of an image.</summary>
+		static int Ink(Bitmap image)
+		{
 			int ink = 0;
-			using (Bitmap chart = (Bitmap)new ChartGenerator().GenerateChart(data))
-			{
-				for (int x = 0; x < chart.Width; x++)
-					for (int y = 0; y < chart.Height; y++)
-						if (chart.GetPixel(x, y).GetBrightness() < 0.5f) ink++;
-			}
+			for (int x = 0; x < image.Width; x++)
+				for (int y = 0; y < image.Height; y++)
+					if (image.GetPixel(x, y).GetBrightness() < 0.5f) ink++;
 			return ink;
+		}
+
+		static int ChartInk(object birthDate)
+		{
+			using (Bitmap chart = (Bitmap)new ChartGenerator().GenerateChart(BornOn(birthDate)))
+			{
+				return Ink(chart);
+			}
 		}
 
 		[Fact]
 		public void TheChartLeavesTheAgeOutForAUserSavedWithoutABirthDate()
 		{
-			// The marker date 1111/1/1 gets a blank where a five-year-old gets "5".
-			Assert.True(Ink(new DateTime(1111, 1, 1)) < Ink(DateTime.Today.AddYears(-5)));
+			// The marker date 1111/1/1 gets a blank where a five-year-old gets "5", and so does a
+			// birth date that is missing.
+			Assert.True(ChartInk(new DateTime(1111, 1, 1)) < ChartInk(DateTime.Today.AddYears(-5)));
+			Assert.Equal(ChartInk(new DateTime(1111, 1, 1)), ChartInk(DBNull.Value));
+		}
+
+		static int PersonalPageInk(object birthDate)
+		{
+			using (Bitmap page = new Bitmap(1100, 850))
+			using (Graphics g = Graphics.FromImage(page))
+			{
+				g.Clear(Color.White);
+				new TextReportGenerator(BornOn(birthDate)).DrawPersonalInfo(g);
+				return Ink(page);
+			}
+		}
+
+		[Fact]
+		public void ThePersonalPageLeavesTheBirthDateBlankWhenItIsMissingOrTheMarkerUnderASpanishCulture()
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+			try
+			{
+				Assert.Equal(PersonalPageInk(DBNull.Value), PersonalPageInk(new DateTime(1111, 1, 1)));
+				Assert.True(PersonalPageInk(DBNull.Value) < PersonalPageInk(new DateTime(1950, 3, 7)));
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 
 		[Fact]
@@ -182,6 +224,11 @@ namespace CALRENIX.HealthHistory.Tests
 			DataSet data = ParentsAndNiece();
 			data.Tables["T_MedicalHistoryUserEntered"].Rows.Add(4, 98, 2, "Asma");
 			data.Tables["T_MedicalHistoryUserEntered"].Rows.Add(4, 99, 3, "Gota");
+			// The mother's three are cut to the first two, with nothing of the user's one before her.
+			data.Tables["T_MedicalHistoryUserEntered"].Rows.Add(1, 98, 2, "Tos");
+			data.Tables["T_MedicalHistoryUserEntered"].Rows.Add(2, 97, 4, "Acné");
+			data.Tables["T_MedicalHistoryUserEntered"].Rows.Add(2, 98, 5, "Gripe");
+			data.Tables["T_MedicalHistoryUserEntered"].Rows.Add(2, 99, 6, "Asma");
 			FamilyPages(data);
 			DataTable table = data.Tables["T_HealthHistoryMatrix"];
 
@@ -191,6 +238,7 @@ namespace CALRENIX.HealthHistory.Tests
 			DataRow mother = table.Select("FamilyMemberRelationTypeId = 6")[0];
 			Assert.Equal("Rosa [Madre]", mother["MemberNameAndRelation"]);
 			Assert.Equal("No", mother["ChdOnset"]);
+			Assert.Equal("Acné [40 - 49], Gripe [50 - 59]", mother["OtherDiseaseOnset"]);
 			DataRow niece = table.Select("FamilyMemberRelationTypeId = 16")[0];
 			Assert.Equal("30 - 39", niece["ColonCancerOnset"]);
 			Assert.Equal("Asma [20 - 29], Gota [30 - 39]", niece["OtherDiseaseOnset"]);

@@ -138,34 +138,38 @@ namespace CALRENIX.HealthHistory.BusinessService
 			chartBitmap = new Bitmap(CHART_WIDTH, CHART_HEIGHT);
 
 			this.chartGraphics = Graphics.FromImage(chartBitmap);
-			
-			this.chartGraphics.Clear(ColorTranslator.FromHtml("#FFFFFF"));
-			this.chartGraphics.SmoothingMode = SmoothingMode.AntiAlias;
+			try
+			{
+				this.chartGraphics.Clear(ColorTranslator.FromHtml("#FFFFFF"));
+				this.chartGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
-			// The header is drawn first; the member rows start at Y 102, below the legend that
-			// ends near Y 80.
-			this.CreateChartHeader();
+				// The header is drawn first; the member rows start at Y 102, below the legend that
+				// ends near Y 80.
+				this.CreateChartHeader();
 
-			this.FillGrandParents();
-			this.DrawGrandParents();
+				this.FillGrandParents();
+				this.DrawGrandParents();
 
-			this.FillParents();
-			this.DrawParents();
+				this.FillParents();
+				this.DrawParents();
 
-			this.FillUser();
-			this.FillChildren();
-			this.DrawUser();
-			this.DrawChildren();
+				this.FillUser();
+				this.FillChildren();
+				this.DrawUser();
+				this.DrawChildren();
 
-			this.FillCousins();
-			this.FillNiecesAndNephews();
+				this.FillCousins();
+				this.FillNiecesAndNephews();
 
-			this.DrawCousinsAndNiecesNephews();
-
-			// The red pen is disposed after one chart, so each ChartGenerator instance can produce
-			// only one chart.
-			slashPen.Dispose();
-			chartGraphics.Dispose();				
+				this.DrawCousinsAndNiecesNephews();
+			}
+			finally
+			{
+				// The red pen is disposed after one chart, even a failed one, so each
+				// ChartGenerator instance can produce only one chart.
+				slashPen.Dispose();
+				chartGraphics.Dispose();
+			}
 
 			// The caller owns the returned bitmap and must dispose it.
 			return chartBitmap;
@@ -1390,20 +1394,20 @@ namespace CALRENIX.HealthHistory.BusinessService
 
 		/// <summary>
 		/// Whole years are counted as elapsed days divided by 365, so leap days are ignored and the
-		/// result can run one year high just before a birthday. A birth date in the year 1111, the
-		/// marker of a profile saved without one, is returned as -1, and DrawMember then shows a
-		/// blank age.
+		/// result can run one year high just before a birthday. A missing birth date, or one in the
+		/// year 1111, the marker of a profile saved without one, is returned as -1, and DrawMember
+		/// then shows a blank age.
 		/// </summary>
 		private int GetUserAge()
 		{			
-			int age = 0;
+			int age = -1;
 			DateTime currentDate = DateTime.Today;
 			DateTime birthDate;
 			TimeSpan timeSpan;
 
 			DataRow participantRow = chartData.Tables["T_Participant"].Rows[0];	
 			
-			if (participantRow["ParticipantBirthDate"] != null)
+			if (participantRow["ParticipantBirthDate"] != null && participantRow["ParticipantBirthDate"] != DBNull.Value)
 			{
                 int year = 365;
 				birthDate = Convert.ToDateTime(participantRow["ParticipantBirthDate"].ToString());

@@ -429,9 +429,9 @@ namespace CALRENIX.HealthHistory.BusinessService
 			membNameRect.Width = nameRect.Width;
 			membNameRect.Y = nameRect.Y;
 			textGraphics.DrawString(deceaseStr, deceasedFont, blackBrush, membNameRect, format);
-			// Both branches return false; currentRow is set back to 0 only when it equals the row
-			// count.
-			if  (this.currentRow == rows1.Length)
+			// Every row has been counted here, so currentRow is set back to 0 and the next print
+			// starts from the first row again.
+			if  (count == rows1.Length)
 			{
 				this.currentRow = 0;
 				return false;
@@ -463,12 +463,12 @@ namespace CALRENIX.HealthHistory.BusinessService
 			format.LineAlignment = StringAlignment.Center;
 			format.Alignment = StringAlignment.Center;
 
-			// Header rows are at least 45 high; only the CHD header text is measured (against the
-			// other column's 150 width) to grow it.
+			// Header rows are at least 45 high; only the CHD header text is measured (against its
+			// own 105-wide disease column) to grow it.
 			float ROW_HEIGHT = LINE_HEIGHT + LINE_HEIGHT / 2;
 			float HEADER_HEIGHT = ROW_HEIGHT;
 
-			SizeF otherSize = new SizeF(outOtherRect.Width, 500);
+			SizeF otherSize = new SizeF(outDiseaseRect.Width, 500);
 			
 			HEADER_HEIGHT = ROW_HEIGHT;
 			SizeF outSize1 = textGraphics.MeasureString(chdHeaderText, nameFont, otherSize);
@@ -564,16 +564,14 @@ namespace CALRENIX.HealthHistory.BusinessService
 		{
 			DataRow row = reportData.Tables["T_Participant"].Rows[0];
 			
-			if (row["ParticipantBirthDate"] != null)
+			if (row["ParticipantBirthDate"] != null && row["ParticipantBirthDate"] != DBNull.Value)
 			{
 				string dob = "";
-				// A DBNull birth date fails this cast, because the null test above never catches
-				// DBNull.
 				dob = ((DateTime)row["ParticipantBirthDate"]).ToString("MMMM dd, yyyy");
 				
-				// This placeholder birth date is printed as blank. The match is on formatted text,
-				// so it depends on the current culture's month names.
-				if (dob == "January 01, 1111")
+				// This placeholder birth date is printed as blank. It is formatted in the same
+				// culture as dob, so the match holds whatever the month names are.
+				if (dob == new DateTime(1111, 1, 1).ToString("MMMM dd, yyyy"))
 					dob = "";
 				
 				return dob;
@@ -808,8 +806,8 @@ namespace CALRENIX.HealthHistory.BusinessService
 
 				}
 				
-				// Only the first two user-entered diseases go into the other column: with two they
-				// are joined by ", ".
+				// Only the first two user-entered diseases go into the other column: with two or more
+				// they are joined by ", ".
 				otherDiseaseCount = 0;
 				DataRow [] rows5 = reportData.Tables["T_MedicalHistoryUserEntered"].Select("MedicalHistoryFamilyMemberID = " + familyMemberId);
 				foreach (DataRow row5 in rows5)
@@ -827,7 +825,7 @@ namespace CALRENIX.HealthHistory.BusinessService
 					}
 
 
-					if ((rows5.Length==2) & (otherDiseaseCount ==1))
+					if ((rows5.Length>=2) & (otherDiseaseCount ==1))
 					{
 						otherDisease = otherDiseaseName + " [" + diseaseOnsetCat  + "], ";
 					}
@@ -843,8 +841,6 @@ namespace CALRENIX.HealthHistory.BusinessService
 					{
 						otherDisease += otherDiseaseName + " [" + diseaseOnsetCat  + "]";
 					}
-					// otherDisease is not reset per member, so a member with more than two
-					// entries, or none, can keep earlier text.
 					row["OtherDiseaseOnSet"] = otherDisease;
 				}
 				

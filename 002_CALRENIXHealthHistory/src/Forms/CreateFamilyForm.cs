@@ -1229,8 +1229,9 @@ namespace CALRENIX.HealthHistory.Forms
 				//**********************  SONS
 				if (this.txtSons.Text.TrimStart(null) != "")
 				{
-					// Convert.ToInt16 throws for values above 32767. The catch below turns that
-					// into USER_ERROR. A count of 0 passes validation and adds nothing.
+					// Convert.ToInt16 throws for values above 32767. The catch below drops the rows
+					// already added, tells the user and returns USER_ERROR. A count of 0 passes
+					// validation and adds nothing.
 					iCount = Convert.ToInt16(this.txtSons.Text);
 					if (iCount > 0)
 					{
@@ -1486,8 +1487,13 @@ namespace CALRENIX.HealthHistory.Forms
 				// persist DataSet to File
 				UserData.WriteXml(UserDataFile);
 			}
-			catch (Exception) 
+			catch (Exception e) 
 			{
+				// Reloading the file, which is written only when every row is added, drops the
+				// rows of this attempt, so a retry starts again from ID 2.
+				UserData.Clear();
+				UserData.ReadXml(UserDataFile, XmlReadMode.IgnoreSchema);
+				MessageBox.Show(ResMessages.GetString("CreateFamilyForm.Save.Message") + "\n\n" + e.Message, ResMessages.GetString("MyFamilyHealthPortrait.Title"));
 				return (int)Error.USER_ERROR;
 			}
 

@@ -931,6 +931,7 @@ namespace CALRENIX.HealthHistory.Forms
 				}
 				else
 				{
+					frmUsers.Dispose();
 					return;
 				}
 				frmUsers.Dispose();

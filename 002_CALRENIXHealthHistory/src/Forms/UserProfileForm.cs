@@ -665,9 +665,10 @@ namespace CALRENIX.HealthHistory.Forms
 								
 				}
 				
-				// The stored birth date is read back as text in month/day/year order. The year is
-				// the four characters after the last slash, so time text after it is ignored.
-				tempDate = Convert.ToString(dr["ParticipantBirthDate"]);
+				// The stored birth date is read back as invariant-culture text, in month/day/year
+				// order whatever the user's culture. The year is the four characters after the last
+				// slash, so time text after it is ignored.
+				tempDate = Convert.ToString(dr["ParticipantBirthDate"], System.Globalization.CultureInfo.InvariantCulture);
 				first = tempDate.IndexOf('/');
 				second = tempDate.LastIndexOf('/');
 				
@@ -677,7 +678,7 @@ namespace CALRENIX.HealthHistory.Forms
 				int day;
 				int year;
 
-				// Example: "3/7/1950 12:00:00 AM" gives month 3, day 7 and year 1950.
+				// Example: "03/07/1950 00:00:00" gives month 3, day 7 and year 1950.
 				monthNum = tempDate.Substring(0,first);
 				month = Convert.ToInt32(monthNum);
 				monthNum = tempDate.Substring(first+1,second-(first+1));
@@ -742,7 +743,7 @@ namespace CALRENIX.HealthHistory.Forms
 		/// SelectedIndex is zero-based, so 1 is February and 3, 5, 8, 10 are Apr, Jun, Sep, Nov.
 		/// Clearing Items drops the day selection, so the old day is read first and reselected
 		/// afterwards. With no day selected, day is 0, which matches no item and leaves the box
-		/// empty.
+		/// empty. February then takes its length from the selected year through cmbxYear_Change.
 		/// </summary>
 		private void cmbxMonth_Change()
 		{
@@ -792,11 +793,13 @@ namespace CALRENIX.HealthHistory.Forms
 			}
 
 			cmbxDay.SelectedItem = day;
-
+			if (month == 1)
+				cmbxYear_Change();
 		}
 		/// <summary>
-		/// Only changes anything when February is selected. A year divisible by 4 gets 29 days, any
-		/// other year gets 28. With no year selected, year is 0, which counts as divisible by 4.
+		/// Only changes anything when February is selected. A leap year (divisible by 4, but not by
+		/// 100 unless by 400, so 1900 is not) gets 29 days, any other year gets 28. With no year
+		/// selected, year is 0, which counts as a leap year.
 		/// </summary>
 		private void cmbxYear_Change()
 		{
@@ -806,7 +809,7 @@ namespace CALRENIX.HealthHistory.Forms
 			if(cmbxMonth.SelectedIndex == 1)
 			{
 				// if year is leap year
-				if ((year % 4 ) == 0)
+				if (((year % 4 ) == 0 && (year % 100) != 0) || (year % 400) == 0)
 				{
 					cmbxDay.Items.Clear();			
 					for (int i=1;i<=29;i++)
