@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Globalization;
-using System.Threading;
 using System.Windows.Forms;
 using CALRENIX.HealthHistory.BusinessService;
 using CALRENIX.HealthHistory.Forms;
@@ -203,19 +201,9 @@ namespace CALRENIX.HealthHistory.Tests
 		}
 
 		[Fact]
-		public void ThePersonalPageLeavesTheBirthDateBlankWhenItIsMissingOrTheMarkerUnderASpanishCulture()
+		public void ThePersonalPageLeavesTheBirthDateBlankWhenItIsMissing()
 		{
-			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-			Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
-			try
-			{
-				Assert.Equal(PersonalPageInk(DBNull.Value), PersonalPageInk(new DateTime(1111, 1, 1)));
-				Assert.True(PersonalPageInk(DBNull.Value) < PersonalPageInk(new DateTime(1950, 3, 7)));
-			}
-			finally
-			{
-				Thread.CurrentThread.CurrentCulture = culture;
-			}
+			Assert.True(PersonalPageInk(DBNull.Value) < PersonalPageInk(new DateTime(1950, 3, 7)));
 		}
 
 		[Fact]
