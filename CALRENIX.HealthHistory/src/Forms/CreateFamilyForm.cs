@@ -1010,23 +1010,23 @@ namespace CALRENIX.HealthHistory.Forms
             lnklblFamilyProfile.Font = FONT_FORMTITLE;
             lnklblFamilyProfile.LinkColor = System.Drawing.ColorTranslator.FromHtml(CLR_FORMTITLETEXT);
 			// Header
-            lblFamilyMembers.ForeColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
+            lblFamilyMembers.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
             lblFamilyMembers.Font = FONT_GRIDHEADER;
 			// The plain header label and label2 are hidden. The matching link labels show the
 			// header text in their place.
 			lblFamilyMembers.Visible = false;
-            lnklblFamilyMembers.ForeColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
+            lnklblFamilyMembers.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
             lnklblFamilyMembers.Font = FONT_GRIDHEADER;
-            lnklblFamilyMembers.LinkColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
+            lnklblFamilyMembers.LinkColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
             //Header
-			label2.ForeColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
+			label2.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
 			label2.Font = FONT_GRIDHEADER;
 			label2.Visible = false;
             //Header
-            lnklblFamMembers.ForeColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
+            lnklblFamMembers.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
             lnklblFamMembers.Font = FONT_GRIDHEADER;
-            lnklblFamMembers.LinkColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
-            this.pnlHeader.BackColor  = System.Drawing.ColorTranslator.FromHtml("#006699");
+            lnklblFamMembers.LinkColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
+            this.pnlHeader.BackColor  = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLEBACK);
 
 			// Alternate Colors
 			this.pnlMother.BackColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDALTERNATE);

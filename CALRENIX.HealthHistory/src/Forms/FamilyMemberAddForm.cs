@@ -1436,17 +1436,17 @@ namespace CALRENIX.HealthHistory.Forms
 			// is hidden so only the link shows, and the link can take keyboard focus.
 			lblMyFamilyProfile.Visible = false;
 
-			lnkProfileDGHeader.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
-			lnkProfileDGHeader.BackColor = ColorTranslator.FromHtml("#006699");
+			lnkProfileDGHeader.ForeColor = ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
+			lnkProfileDGHeader.BackColor = ColorTranslator.FromHtml(CLR_GRIDTITLEBACK);
 			lnkProfileDGHeader.Font = FONT_GRIDTITLE;
-			lnkProfileDGHeader.LinkColor = ColorTranslator.FromHtml("#FFFFFF");
+			lnkProfileDGHeader.LinkColor = ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
 			// Same arrangement as the title: the grid header link is shown and the plain label
 			// underneath is hidden.
 			lblDGHeader.Visible = false;
 			label3.Font = FONT_FORMTEXT;
 			label4.Font = FONT_FOOTER;
-			lnklblFooter.ForeColor = ColorTranslator.FromHtml("#000000");
-			lnklblFooter.LinkColor = ColorTranslator.FromHtml("#000000");
+			lnklblFooter.ForeColor = ColorTranslator.FromHtml(CLR_FORMTEXT);
+			lnklblFooter.LinkColor = ColorTranslator.FromHtml(CLR_FORMTEXT);
 			lnklblFooter.Font = FONT_FOOTER;
 
 			// label4 sits at a negative Y offset inside panel4 and is hidden. The footer text
@@ -1471,8 +1471,8 @@ namespace CALRENIX.HealthHistory.Forms
 			cmbxDisease1.Font = FONT_FORMTEXT;
 			cmbxDisease2.Font = FONT_FORMTEXT;
 
-			lblDGHeader.BackColor = ColorTranslator.FromHtml("#006699");
-			lblDGHeader.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
+			lblDGHeader.BackColor = ColorTranslator.FromHtml(CLR_GRIDTITLEBACK);
+			lblDGHeader.ForeColor = ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
 			lblDGHeader.Font = FONT_GRIDTITLE;
 			
 			lblDisease.Font = FONT_GRIDHEADER;
@@ -1481,9 +1481,9 @@ namespace CALRENIX.HealthHistory.Forms
 			lblDontKnow.Font = FONT_GRIDHEADER;
 			label1.Font = FONT_GRIDHEADER;
 
-			pnlDisease.BackColor = ColorTranslator.FromHtml("#DFECFC");
-			pnlYNDont.BackColor = ColorTranslator.FromHtml("#DFECFC");
-			pnlAgeEstimation.BackColor = ColorTranslator.FromHtml("#DFECFC");
+			pnlDisease.BackColor = ColorTranslator.FromHtml(CLR_GRIDHEADERBACK);
+			pnlYNDont.BackColor = ColorTranslator.FromHtml(CLR_GRIDHEADERBACK);
+			pnlAgeEstimation.BackColor = ColorTranslator.FromHtml(CLR_GRIDHEADERBACK);
 			
 			// Only the Stroke, Colon Cancer and Ovarian Cancer rows get the alternate background,
 			// which gives striped rows.

@@ -1038,7 +1038,7 @@ namespace CALRENIX.HealthHistory.Forms
 		/// <param name="currentNodePos"></param>
 		private void ChangeSelectedNodeColor(int currentNodePos)
 		{
-			this.pnlLeft.BackColor = ColorTranslator.FromHtml("#DFECFC");
+			this.pnlLeft.BackColor = ColorTranslator.FromHtml(CLR_NAVPANELBACK);
 			this.pnlProfile.BackColor = Color.Transparent;
 			this.pnlFamily.BackColor = Color.Transparent;
 			this.pnlReport.BackColor = Color.Transparent;
@@ -1056,14 +1056,14 @@ namespace CALRENIX.HealthHistory.Forms
 				if(currentNodePos == i) 
 				{
 					newMeniItem.LinkBehavior = LinkBehavior.NeverUnderline;
-					newMeniItem.LinkColor = ColorTranslator.FromHtml("#FFFFFF");
+					newMeniItem.LinkColor = ColorTranslator.FromHtml(CLR_NAVCURRLINKTEXT);
 					newMeniItem.BackColor = ColorTranslator.FromHtml(CLR_NAVCURRLINKBACK);
 					newMeniItem.Font = FONT_NAVCURRLINK;
 				} 
 				else 
 				{
 					newMeniItem.LinkBehavior  = LinkBehavior.AlwaysUnderline;
-					newMeniItem.LinkColor = ColorTranslator.FromHtml("#000000");
+					newMeniItem.LinkColor = ColorTranslator.FromHtml(CLR_NAVLINKTEXT);
 					newMeniItem.BackColor = Color.Transparent;
 					newMeniItem.Font = FONT_NAVLINK;
 				}
@@ -1120,7 +1120,7 @@ namespace CALRENIX.HealthHistory.Forms
 				newForm.ControlBox = false;
 				newForm.FormBorderStyle = FormBorderStyle.None;
 				newForm.WindowState = FormWindowState.Normal;
-				newForm.BackColor = ColorTranslator.FromHtml("#FFFFFF");
+				newForm.BackColor = ColorTranslator.FromHtml(CLR_FORMBACK);
 				// Only positive IDs are stored. The overload without an ID passes -1, so such
 				// forms keep a null Tag.
 				if(tagID > 0) 
@@ -1186,8 +1186,8 @@ namespace CALRENIX.HealthHistory.Forms
 			// spacers.
 			if(headMenuItem.Text.Trim().Length > 0) 
 			{
-				headMenuItem.BackColor = ColorTranslator.FromHtml("#006699");
-				headMenuItem.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
+				headMenuItem.BackColor = ColorTranslator.FromHtml(CLR_NAVLABELBACK);
+				headMenuItem.ForeColor = ColorTranslator.FromHtml(CLR_NAVLABELTEXT);
 			}			
 			headMenuItem.Dock = System.Windows.Forms.DockStyle.Top;
 			headMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1460,14 +1460,14 @@ namespace CALRENIX.HealthHistory.Forms
 			this.btnPrevious.Text = ResStrings.GetString("AllForms.btnPrevious.Text");
 			this.btnPrint.Text = ResStrings.GetString("AllForms.btnPrint.Text");
 			this.btnDeleteMember.Text = ResStrings.GetString("AllForms.btnDeleteMember.Text");
-			this.btnDeleteMember.BackColor = ColorTranslator.FromHtml("#006699");
-			this.btnContinue.BackColor = ColorTranslator.FromHtml("#006699");
-			this.btnPrevious.BackColor = ColorTranslator.FromHtml("#006699");
-			this.btnPrint.BackColor = ColorTranslator.FromHtml("#006699");
-			this.btnDeleteMember.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
-			this.btnContinue.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
-			this.btnPrevious.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
-			this.btnPrint.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
+			this.btnDeleteMember.BackColor = ColorTranslator.FromHtml(CLR_BTNBACK);
+			this.btnContinue.BackColor = ColorTranslator.FromHtml(CLR_BTNBACK);
+			this.btnPrevious.BackColor = ColorTranslator.FromHtml(CLR_BTNBACK);
+			this.btnPrint.BackColor = ColorTranslator.FromHtml(CLR_BTNBACK);
+			this.btnDeleteMember.ForeColor = ColorTranslator.FromHtml(CLR_BTNTEXT);
+			this.btnContinue.ForeColor = ColorTranslator.FromHtml(CLR_BTNTEXT);
+			this.btnPrevious.ForeColor = ColorTranslator.FromHtml(CLR_BTNTEXT);
+			this.btnPrint.ForeColor = ColorTranslator.FromHtml(CLR_BTNTEXT);
 			this.btnDeleteMember.Font = FONT_BUTTONS;
 			this.btnContinue.Font = FONT_BUTTONS;
 			this.btnPrevious.Font = FONT_BUTTONS;

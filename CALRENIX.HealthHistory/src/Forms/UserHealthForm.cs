@@ -1534,26 +1534,26 @@ namespace CALRENIX.HealthHistory.Forms
 			this.lnklblName.LinkColor = System.Drawing.ColorTranslator.FromHtml(CLR_FORMTITLETEXT);
 			this.lblName.Visible=false;
 
-			this.lnklblDGHeader.ForeColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
-			this.lnklblDGHeader.BackColor = System.Drawing.ColorTranslator.FromHtml("#006699"); 
+			this.lnklblDGHeader.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
+			this.lnklblDGHeader.BackColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLEBACK); 
 			this.lnklblDGHeader.Font = FONT_GRIDTITLE;
-			this.lnklblDGHeader.LinkColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
+			this.lnklblDGHeader.LinkColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
 			this.lblDGHeader.Visible=false;
 
 			this.lblMyFamilyProfile.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_FORMTITLETEXT);
 			this.lblMyFamilyProfile.Font = FONT_FORMTITLE;
 			this.lblName.Font = FONT_FORMTEXT;
 			this.lblDGHeader.Font = FONT_GRIDTITLE;
-			this.lblDGHeader.ForeColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
-			this.lblDGHeader.BackColor = System.Drawing.ColorTranslator.FromHtml("#006699"); 
+			this.lblDGHeader.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLETEXT);
+			this.lblDGHeader.BackColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDTITLEBACK); 
 			this.lblDisease.Font = FONT_GRIDHEADER;
 			this.lblYes.Font = FONT_GRIDHEADER;
 			this.lblNo.Font = FONT_GRIDHEADER;
 			this.lblDontKnow.Font = FONT_GRIDHEADER;
 			this.label5.Font = FONT_GRIDHEADER;
-			this.pnlDisease.BackColor = System.Drawing.ColorTranslator.FromHtml("#DFECFC");
-			this.pnlYNDont.BackColor = System.Drawing.ColorTranslator.FromHtml("#DFECFC");
-			this.pnlAgeEstimation.BackColor = System.Drawing.ColorTranslator.FromHtml("#DFECFC");
+			this.pnlDisease.BackColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDHEADERBACK);
+			this.pnlYNDont.BackColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDHEADERBACK);
+			this.pnlAgeEstimation.BackColor = System.Drawing.ColorTranslator.FromHtml(CLR_GRIDHEADERBACK);
 			// The stroke, colon and ovarian rows get the alternate colour to make the grid
 			// striped. Their panels are split into three parts, so each part is coloured on its
 			// own.

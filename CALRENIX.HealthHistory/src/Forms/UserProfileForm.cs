@@ -607,8 +607,8 @@ namespace CALRENIX.HealthHistory.Forms
 			lblTitle.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_FORMTITLETEXT); 
 			lblText.Visible = false;	 
 			lnklblText.Font = FONT_FORMTEXT;
-			lnklblText.ForeColor = System.Drawing.ColorTranslator.FromHtml("#000000"); 
-			lnklblText.LinkColor =	System.Drawing.ColorTranslator.FromHtml("#000000"); 
+			lnklblText.ForeColor = System.Drawing.ColorTranslator.FromHtml(CLR_FORMTEXT); 
+			lnklblText.LinkColor =	System.Drawing.ColorTranslator.FromHtml(CLR_FORMTEXT); 
 			lblDate.Font = FONT_FORMTEXT;
 			lblDateValue.Font = FONT_FORMTEXT;
 			lblFirstName.Font = FONT_FORMTEXT;

@@ -274,15 +274,15 @@ namespace CALRENIX.HealthHistory.Forms
 			lblWelcomeFormHeader.Font = FONT_FORMTITLE;
 			lblWelcomeFormHeader.ForeColor = ColorTranslator.FromHtml(CLR_FORMTITLETEXT);
 
-			btnNewUser.BackColor = ColorTranslator.FromHtml("#006699");
-			btnNewUser.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
-			btnReturningUser.BackColor = ColorTranslator.FromHtml("#006699");
-			btnReturningUser.ForeColor = ColorTranslator.FromHtml("#FFFFFF");
+			btnNewUser.BackColor = ColorTranslator.FromHtml(CLR_BTNBACK);
+			btnNewUser.ForeColor = ColorTranslator.FromHtml(CLR_BTNTEXT);
+			btnReturningUser.BackColor = ColorTranslator.FromHtml(CLR_BTNBACK);
+			btnReturningUser.ForeColor = ColorTranslator.FromHtml(CLR_BTNTEXT);
 			btnNewUser.Font = FONT_BUTTONS;
 			btnReturningUser.Font = FONT_BUTTONS;
 			
 			lblIntro.Font = FONT_WELCOMEFORMTEXT;
-			lblIntro.ForeColor = ColorTranslator.FromHtml("#000000");
+			lblIntro.ForeColor = ColorTranslator.FromHtml(CLR_FORMTEXT);
 			lnkFooter.Font = FONT_FOOTER;
 			len = lnkFooter.Text.Length;
 			string text = lnkFooter.Text;
