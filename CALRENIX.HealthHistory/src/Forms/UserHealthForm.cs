@@ -1382,38 +1382,38 @@ namespace CALRENIX.HealthHistory.Forms
 		private void lnklblCorHeartDisease_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			System.String lnklblCorHeartDiseaseHelpText = ResMessages.GetString("lnklblCoronaryHeartDisease.PopUpText"); 
-			System.Windows.Forms.Help.ShowPopup(((System.Windows.Forms.Control)this),lnklblCorHeartDiseaseHelpText,System.Windows.Forms.Cursor.Position);
+			System.Windows.Forms.Help.ShowPopup(this, lnklblCorHeartDiseaseHelpText,System.Windows.Forms.Cursor.Position);
 
 		}
 
 		private void lnklblStroke_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			System.String lnklblStrokeHelpText = ResMessages.GetString("lnklblStroke.Help.PopUpText"); 
-			System.Windows.Forms.Help.ShowPopup(((System.Windows.Forms.Control)this),lnklblStrokeHelpText,System.Windows.Forms.Cursor.Position);
+			System.Windows.Forms.Help.ShowPopup(this, lnklblStrokeHelpText,System.Windows.Forms.Cursor.Position);
 		}
 
 		private void lnklblDiabetes_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			System.String lnklblStrokeHelpText = ResMessages.GetString("lnklblDiabetes.Help.PopUpText"); 
-			System.Windows.Forms.Help.ShowPopup(((System.Windows.Forms.Control)this),lnklblStrokeHelpText,System.Windows.Forms.Cursor.Position);
+			System.String helpText = ResMessages.GetString("lnklblDiabetes.Help.PopUpText"); 
+			System.Windows.Forms.Help.ShowPopup(this, helpText,System.Windows.Forms.Cursor.Position);
 		}
 
 		private void lnklblColonCancer_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			System.String lnklblStrokeHelpText = ResMessages.GetString("lnklblColonCancer.Help.PopUpText"); 
-			System.Windows.Forms.Help.ShowPopup(((System.Windows.Forms.Control)this),lnklblStrokeHelpText,System.Windows.Forms.Cursor.Position);
+			System.String helpText = ResMessages.GetString("lnklblColonCancer.Help.PopUpText"); 
+			System.Windows.Forms.Help.ShowPopup(this, helpText,System.Windows.Forms.Cursor.Position);
 		}
 
 		private void lnklblBreastCancer_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			System.String lnklblStrokeHelpText = ResMessages.GetString("lnklblBreastCancer.Help.PopUpText"); 
-			System.Windows.Forms.Help.ShowPopup(((System.Windows.Forms.Control)this),lnklblStrokeHelpText,System.Windows.Forms.Cursor.Position);
+			System.String helpText = ResMessages.GetString("lnklblBreastCancer.Help.PopUpText"); 
+			System.Windows.Forms.Help.ShowPopup(this, helpText,System.Windows.Forms.Cursor.Position);
 		}
 
 		private void lnklblOvarianCancer_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			System.String lnklblStrokeHelpText = ResMessages.GetString("lnklblOvarianCancer.Help.PopUpText"); 
-			System.Windows.Forms.Help.ShowPopup(((System.Windows.Forms.Control)this),lnklblStrokeHelpText,System.Windows.Forms.Cursor.Position);
+			System.String helpText = ResMessages.GetString("lnklblOvarianCancer.Help.PopUpText"); 
+			System.Windows.Forms.Help.ShowPopup(this, helpText,System.Windows.Forms.Cursor.Position);
 		}
 
 		/// <summary>
@@ -1421,14 +1421,14 @@ namespace CALRENIX.HealthHistory.Forms
 		/// </summary>
 		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			System.String lnklblStrokeHelpText = ResMessages.GetString("lnklblAdditionalDisease.Help.PopUpText"); 
-			System.Windows.Forms.Help.ShowPopup(((System.Windows.Forms.Control)this),lnklblStrokeHelpText,System.Windows.Forms.Cursor.Position);
+			System.String helpText = ResMessages.GetString("lnklblAdditionalDisease.Help.PopUpText"); 
+			System.Windows.Forms.Help.ShowPopup(this, helpText,System.Windows.Forms.Cursor.Position);
 		}
 
 		private void linkLabel2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			System.String lnklblStrokeHelpText = ResMessages.GetString("lnklblAdditionalDisease.Help.PopUpText"); 
-			System.Windows.Forms.Help.ShowPopup(((System.Windows.Forms.Control)this),lnklblStrokeHelpText,System.Windows.Forms.Cursor.Position);
+			System.String helpText = ResMessages.GetString("lnklblAdditionalDisease.Help.PopUpText"); 
+			System.Windows.Forms.Help.ShowPopup(this, helpText,System.Windows.Forms.Cursor.Position);
 		}
 
 		#region  Code TO HANDLE EVENTS ON CLICK OF NEXT AND PREVIOUS/// START
