@@ -1109,7 +1109,7 @@ namespace CALRENIX.HealthHistory.BusinessService
 
 			// fatherParentsCount is fixed at 4, so this always reserves room for four grandparent
 			// symbols regardless of the data. For example, 4*30 + 2*150 + 360 = 780.
-			grandParentsWidth = (fatherParentsCount * 30) + (2 * HORIZONTAL_EDGE_CONNECTOR) + HORIZONTAL_PARENT_CONNECTOR;
+			grandParentsWidth = (fatherParentsCount * BASE_UNIT) + (2 * HORIZONTAL_EDGE_CONNECTOR) + HORIZONTAL_PARENT_CONNECTOR;
 			fatherWidth = (fatherSilblingsCount - 1) * HORIZONTAL_CENTER_CONNECTOR + BASE_UNIT;
 			motherWidth = (motherSiblingsCount - 1) * HORIZONTAL_CENTER_CONNECTOR + BASE_UNIT;
 			
@@ -1409,10 +1409,9 @@ namespace CALRENIX.HealthHistory.BusinessService
 			
 			if (participantRow["ParticipantBirthDate"] != null && participantRow["ParticipantBirthDate"] != DBNull.Value)
 			{
-                int year = 365;
 				birthDate = Convert.ToDateTime(participantRow["ParticipantBirthDate"].ToString());
                 timeSpan = currentDate.Subtract(birthDate);
-                age = Convert.ToInt16(timeSpan.Days / year);
+                age = timeSpan.Days / 365;
                 // if expiration date
                 if (birthDate.Year == 1111)
                 {

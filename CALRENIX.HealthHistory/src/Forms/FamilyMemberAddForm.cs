@@ -1661,9 +1661,6 @@ namespace CALRENIX.HealthHistory.Forms
 
 			//Add new row to T_MedicalHistory for Coronary Heart Disease
 			System.Data.DataRow  row_medhst = UserData.Tables["T_MedicalHistory"].NewRow();
-			// This second NewRow replaces the row created on the line above. Only this second row
-			// is filled and added to the table.
-			row_medhst = UserData.Tables["T_MedicalHistory"].NewRow();
 			row_medhst["MedicalHistoryFamilyMemberID"] = newFamilyMemberID + 1;
 			row_medhst["MedicalHistoryDiseaseTypeID"] = 1;
 			if (rblstCorHeartDisease.Checked == true)

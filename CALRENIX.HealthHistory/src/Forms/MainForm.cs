@@ -595,8 +595,7 @@ namespace CALRENIX.HealthHistory.Forms
 			CurrentNodePosition--;
 			if((CurrentNodePosition >= 0) && (CurrentNodePosition < NavNodesArray.Count))
 			{
-				LinkLabel newMeniItem = new LinkLabel();
-				newMeniItem = (LinkLabel) NavNodesArray[CurrentNodePosition];
+				LinkLabel newMeniItem = (LinkLabel) NavNodesArray[CurrentNodePosition];
 				// "Add Family Member" is skipped when stepping back. This relies on a node
 				// existing before it; in CreateNavNodes, relatives or the family introduction
 				// always come first.
@@ -625,8 +624,7 @@ namespace CALRENIX.HealthHistory.Forms
 			CurrentNodePosition++;
 			if((CurrentNodePosition >= 0) && (CurrentNodePosition < NavNodesArray.Count))
 			{
-				LinkLabel newMeniItem = new LinkLabel();
-				newMeniItem = (LinkLabel) NavNodesArray[CurrentNodePosition];
+				LinkLabel newMeniItem = (LinkLabel) NavNodesArray[CurrentNodePosition];
 				// "Add Family Member" is skipped when stepping forward. CreateNavNodes always puts
 				// "Family Profile Introduction" after it, so the index stays in range.
 				if(newMeniItem.Tag.ToString() == "Add Family Member")
@@ -699,8 +697,7 @@ namespace CALRENIX.HealthHistory.Forms
 			ChangeUserName(GetParticipantID());
 			if((CurrentNodePosition >= 0) && (CurrentNodePosition < NavNodesArray.Count))
 			{
-				LinkLabel newMeniItem = new LinkLabel();
-				newMeniItem = (LinkLabel) NavNodesArray[CurrentNodePosition];
+				LinkLabel newMeniItem = (LinkLabel) NavNodesArray[CurrentNodePosition];
 				LinkLabelLinkClickedEventArgs childEventArgs = new LinkLabelLinkClickedEventArgs(newMeniItem.Links[0]);
 				navNode_LinkClicked(newMeniItem, childEventArgs);
 			}
@@ -968,8 +965,7 @@ namespace CALRENIX.HealthHistory.Forms
 
 			if((CurrentNodePosition >= 0) && (CurrentNodePosition < NavNodesArray.Count))
 			{
-				LinkLabel firstNodeItem = new LinkLabel();
-				firstNodeItem = (LinkLabel) NavNodesArray[CurrentNodePosition];
+				LinkLabel firstNodeItem = (LinkLabel) NavNodesArray[CurrentNodePosition];
 				LinkLabelLinkClickedEventArgs childEventArgs = new LinkLabelLinkClickedEventArgs(firstNodeItem.Links[0]);
 				navNode_LinkClicked(firstNodeItem, childEventArgs);
 				// Continue is disabled only when the new-user list has one node or fewer.

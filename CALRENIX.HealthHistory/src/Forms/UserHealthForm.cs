@@ -1990,7 +1990,6 @@ namespace CALRENIX.HealthHistory.Forms
 			UserData.AcceptChanges();
 
 			System.Data.DataRow drow = UserData.Tables["T_MedicalHistory"].NewRow();
-			drow = UserData.Tables["T_MedicalHistory"].NewRow();
 
 			//Coronary Heart Disease
 			drow["MedicalHistoryFamilyMemberID"] = 1;

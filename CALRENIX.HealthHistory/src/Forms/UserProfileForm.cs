@@ -1051,7 +1051,6 @@ namespace CALRENIX.HealthHistory.Forms
 		/// </summary>
 		public override int ProcessSave(ActionType action)
 		{
-			System.Text.RegularExpressions.Regex rtest = new System.Text.RegularExpressions.Regex(@"[\d]") ;
 			if (txtFirstName.Text == "")
 			{
 				MessageBox.Show(ResMessages.GetString ("UserProfileForm.Firstname.Message"),ResMessages.GetString ("MyFamilyHealthPortrait.Title"));
