@@ -703,7 +703,7 @@ namespace CALRENIX.HealthHistory.BusinessService
 			string memberName = "";
 			string relType = "";
 			string relTypeText;
-			string emptyCell = "*";
+			string deceasedMarker = "*";
 
 			string diseaseOnsetCat = "";
 			int familyMemberTypeId;
@@ -761,8 +761,8 @@ namespace CALRENIX.HealthHistory.BusinessService
 
 				// Deceased members get '*' after their relation, which the legend under the table
 				// explains.
-				emptyCell = ((memberAliveInd == true)? "" : "*");
-				row["MemberNameAndRelation"] = memberName + " " + relType + emptyCell;
+				deceasedMarker = ((memberAliveInd == true)? "" : "*");
+				row["MemberNameAndRelation"] = memberName + " " + relType + deceasedMarker;
 				row["FamilyMemberRelationTypeId"] = familyMemberTypeId;
 				row["FamilyMemberEntrySeqNum"] = order;
 

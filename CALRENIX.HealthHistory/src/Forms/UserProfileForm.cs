@@ -643,7 +643,7 @@ namespace CALRENIX.HealthHistory.Forms
 		{
 		
 		
-			string rbtnGender;
+			string gender;
 			string	tempDate;
 			int first = 0, second = 0 ;
 			DataRow[] r = UserData.Tables["T_Participant"].Select();
@@ -653,9 +653,9 @@ namespace CALRENIX.HealthHistory.Forms
 		
 				txtFirstName.Text = Convert.ToString(dr["ParticipantFirstName"]);
 				txtLastName.Text = Convert.ToString(dr["ParticipantLastName"]);
-                rbtnGender = Convert.ToString(dr["ParticipantGenderType"]);
+                gender = Convert.ToString(dr["ParticipantGenderType"]);
 				
-				if (rbtnGender == "Female")
+				if (gender == "Female")
 				{
 					rbtnFemale.Checked = true;
 				}
@@ -673,20 +673,20 @@ namespace CALRENIX.HealthHistory.Forms
 				second = tempDate.LastIndexOf('/');
 				
 
-				string monthNum;
+				string datePart;
 				int month;
 				int day;
 				int year;
 
 				// Example: "03/07/1950 00:00:00" gives month 3, day 7 and year 1950.
-				monthNum = tempDate.Substring(0,first);
-				month = Convert.ToInt32(monthNum);
-				monthNum = tempDate.Substring(first+1,second-(first+1));
-				day = Convert.ToInt32(monthNum);
+				datePart = tempDate.Substring(0,first);
+				month = Convert.ToInt32(datePart);
+				datePart = tempDate.Substring(first+1,second-(first+1));
+				day = Convert.ToInt32(datePart);
 
-				monthNum = tempDate.Substring(second+1,4);
+				datePart = tempDate.Substring(second+1,4);
 
-				year = Convert.ToInt32(monthNum);
+				year = Convert.ToInt32(datePart);
 
 					 
 				// set month and day and year of birth
@@ -843,7 +843,7 @@ namespace CALRENIX.HealthHistory.Forms
 			DataRow[] r = UserListData.Tables["T_ParticipantList"].Select("","ParticipantID DESC");
 
 			DataRow dr;
-			string rbtnGender, birthDate;
+			string gender, birthDate;
 			int id = 1;
 			foreach (DataRow dr2 in r)
 			{
@@ -857,9 +857,9 @@ namespace CALRENIX.HealthHistory.Forms
             SetParticipantID(id);
 
 			if (rbtnFemale.Checked)
-				rbtnGender =  "Female";
+				gender =  "Female";
 			else
-				rbtnGender = "Male";
+				gender = "Male";
 
 			// All three pickers empty stores the 1111/1/1 marker that the load code treats as "no
 			// birth date".
@@ -879,7 +879,7 @@ namespace CALRENIX.HealthHistory.Forms
 			dr = UserData.Tables["T_Participant"].NewRow();
 
 			dr["ParticipantID"] = id;
-			dr["ParticipantGenderType"] = rbtnGender;
+			dr["ParticipantGenderType"] = gender;
 			dr["ParticipantFirstName"] = txtFirstName.Text;
 			dr["ParticipantBirthDate"] = Convert.ToDateTime(birthDate);
 			dr["ParticipantLastName"] = txtLastName.Text;
@@ -922,7 +922,7 @@ namespace CALRENIX.HealthHistory.Forms
 		/// </summary>
 		private void UpdateExistingUser()
 		{
-			string rbtnGender, birthDate;
+			string gender, birthDate;
 			DataRow[] r;
 
 	        if (cmbxYear.SelectedIndex < 0 & cmbxMonth.SelectedIndex < 0 & cmbxDay.SelectedIndex < 0)
@@ -935,9 +935,9 @@ namespace CALRENIX.HealthHistory.Forms
 		   } 
 
 			if (rbtnFemale.Checked)
-				rbtnGender = "Female";
+				gender = "Female";
 			else
-				rbtnGender = "Male";
+				gender = "Male";
 
             UserData.Clear();
             UserData.ReadXml(UserDataFile, XmlReadMode.IgnoreSchema);
@@ -951,7 +951,7 @@ namespace CALRENIX.HealthHistory.Forms
 			r = UserData.Tables["T_Participant"].Select("ParticipantID = " + GetParticipantID());
 			foreach(DataRow dr in r)
 			{
-				dr["ParticipantGenderType"] = rbtnGender;
+				dr["ParticipantGenderType"] = gender;
 				dr["ParticipantFirstName"] = txtFirstName.Text;
 				dr["ParticipantBirthDate"] = Convert.ToDateTime(birthDate);
 				dr["ParticipantLastName"] = txtLastName.Text;
